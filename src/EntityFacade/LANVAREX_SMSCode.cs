@@ -140,7 +140,7 @@ public enum EnumStatus : byte
     [Description("已使用")]
     Used = 1,
     [Description("已过期")]
-    Expired = 1
+    Expired = 2
 }
 /// <summary>
 ///  使用状态 
