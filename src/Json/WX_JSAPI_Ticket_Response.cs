@@ -25,7 +25,7 @@ namespace com.alrato.zalrilor.EntityFacade.Json
         /// <summary>
         /// 获取时间
         /// </summary>
-        [DataMember(Name = "ticket_time", IsRequired = true)]
+        [DataMember(Name = "ticket_time", IsRequired = false, EmitDefaultValue = false)]
         public DateTime ticket_time { get; set; }
     }
 }

@@ -54,6 +54,9 @@ namespace com.alrato.zalrilor.EntityFacade.Tests
             Assert.Equal(7200, ticket.expires_in);
             Assert.Equal(new System.DateTime(2025, 12, 10, 20, 53, 20, System.DateTimeKind.Utc), ticket.ticket_time.ToUniversalTime());
 
+            var fetched = Wire.Read<Json.WX_JSAPI_Ticket_Response>("""{"errcode":0,"errmsg":"ok","ticket":"bxLdikRX","expires_in":7200}""");
+            Assert.Equal("""{"expires_in":7200,"ticket":"bxLdikRX"}""", Wire.Write(fetched));
+
             var token = Wire.Read<Json.Access_Token>(
                 """{"access_token":"ACCESS","expires_in":7200,"refresh_token":"REFRESH","openid":"o1","scope":"snsapi_base"}""");
             Assert.Equal("ACCESS", token.access_token);
